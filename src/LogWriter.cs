@@ -23,9 +23,8 @@ namespace RemoteLogNet
         private static DateTime LastFlushed = DateTime.Now;
 
         /// <summary>
-        /// This is created only by the first successful Instance access. Instance and logQueue are
-        /// assigned before the checks, so after a throw later accesses return the instance with
-        /// this still null, and remote writes become no-ops.
+        /// This is created only by the first successful Instance access, together with instance and
+        /// logQueue. A refused access keeps none of them, so the next access checks again.
         /// </summary>
         private static RemoteLog _remoteLog = null;
         private static string _rlExtTrackingId = string.Empty;
@@ -74,8 +73,7 @@ namespace RemoteLogNet
         /// </summary>
         public string RlDomain
         {
-            // The getters throw NullReferenceException while _remoteLog is null. The setters
-            // silently ignore the value in that case.
+            // Instance creates _remoteLog together with the instance, so it is set here.
             get { return _remoteLog.Domain; }
             set { if (_remoteLog != null)  _remoteLog.Domain = value; }
         }
@@ -113,9 +111,6 @@ namespace RemoteLogNet
             {
                 if (instance == null)
                 {
-                    instance = new LogWriter();
-                    logQueue = new Queue<Log>();
-
                     // Only an empty ApiHash fails. AppName or AppVersion may be empty on their
                     // own. The cascade just picks the message that names every empty value.
                     if (string.IsNullOrEmpty(_rlApiHash) && string.IsNullOrEmpty(_rlAppName) && string.IsNullOrEmpty(_rlAppVersion))
@@ -125,6 +120,8 @@ namespace RemoteLogNet
                     else if (string.IsNullOrEmpty(_rlApiHash))
                         throw new RemoteLogNet.Exception.LogException("ApiHash has not been initialized  in order to get an instance of LogWriter");
 
+                    instance = new LogWriter();
+                    logQueue = new Queue<Log>();
                     _remoteLog = new RemoteLog(_rlApiHash, _rlAppName, _rlAppVersion);                        
                 }
 

@@ -69,13 +69,18 @@ namespace RemoteLogNet.Tests
         {
             ApplicationException refused = Assert.ThrowsAny<ApplicationException>(() => LogWriter.Instance);
             Assert.Contains("ApiHash, AppName and AppVersion", refused.Message);
+            LogWriter.RlAppVersion = "1.0";
+            refused = Assert.ThrowsAny<ApplicationException>(() => LogWriter.Instance);
+            Assert.Contains("ApiHash and AppName ", refused.Message);
+            LogWriter.RlAppName = "TestApp";
+            refused = Assert.ThrowsAny<ApplicationException>(() => LogWriter.Instance);
+            Assert.StartsWith("ApiHash has not", refused.Message);
 
             LogWriter.RlApiHash = "hash-1";
-            LogWriter.RlAppName = "TestApp";
-            LogWriter.RlAppVersion = "1.0";
-            Assert.NotNull(LogWriter.Instance);
+            LogWriter.Instance.WriteToLog("t1-registered");
 
             WaitFor("initialize apiHash=hash-1 ");
+            WaitFor("information=t1-registered ");
         }
 
         [Fact]
