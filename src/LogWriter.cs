@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.IO;
 using RemoteLogNet.Exception;
 
 namespace RemoteLogNet
@@ -292,6 +293,16 @@ namespace RemoteLogNet
         }
 
         private void FlushLog()
-        { }
+        {
+            // The caller holds the lock on logQueue. An empty logDir means the working directory.
+            using (StreamWriter writer = File.AppendText(Path.Combine(logDir, logFile)))
+            {
+                while (logQueue.Count > 0)
+                {
+                    Log log = logQueue.Dequeue();
+                    writer.WriteLine(log.LogDate + " " + log.LogTime + " " + log.Message);
+                }
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
@@ -81,6 +82,17 @@ namespace RemoteLogNet.Tests
 
             WaitFor("initialize apiHash=hash-1 ");
             WaitFor("information=t1-registered ");
+        }
+
+        [Fact]
+        public void Test2_WriteToLogAppendsToTheLogFile()
+        {
+            LogWriter.Instance.WriteToLog("t2-first");
+            LogWriter.Instance.WriteToLog("t2-second");
+
+            string[] lines = File.ReadAllLines("RemoteLogNet.log");
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3} .*t2-first$", lines[lines.Length - 2]);
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3} .*t2-second$", lines[lines.Length - 1]);
         }
 
         [Fact]
