@@ -131,16 +131,18 @@ namespace RemoteLogNet.Tests
             log.WriteToLog("t4-user");
 
             Assert.Contains("who=CORP\\jdoe", WaitFor("initializeWithUser apiHash=hash-1 "));
-            Assert.StartsWith("storeTrackInformationForUser ", WaitFor("information=t4-user "));
-            Assert.Contains("who=CORP\\jdoe", WaitFor("information=t4-user "));
+            string user = WaitFor("information=t4-user ");
+            Assert.StartsWith("storeTrackInformationForUser ", user);
+            Assert.EndsWith("who=CORP\\jdoe", user);
 
             log.RlAlroLixId = "A-17";
             log.RemoteLogInitialize();
             log.WriteToLog("t4-applicant");
 
             Assert.Contains("who=A-17", WaitFor("initializeWithApplicant apiHash=hash-1 "));
-            Assert.StartsWith("storeTrackInformationForApplicant ", WaitFor("information=t4-applicant "));
-            Assert.Contains("who=A-17", WaitFor("information=t4-applicant "));
+            string applicant = WaitFor("information=t4-applicant ");
+            Assert.StartsWith("storeTrackInformationForApplicant ", applicant);
+            Assert.EndsWith("who=A-17", applicant);
         }
 
         [Fact]
