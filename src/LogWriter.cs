@@ -20,6 +20,11 @@ namespace RemoteLogNet
         private static int queueSize = int.Parse("1");
         //static variables
         private static LogWriter instance;
+        /// <summary>
+        /// Guards the creation of instance, logQueue and _remoteLog when several threads read
+        /// Instance for the first time together.
+        /// </summary>
+        private static readonly object instanceLock = new object();
         private static Queue<Log> logQueue;
         private static DateTime LastFlushed = DateTime.Now;
 
@@ -110,20 +115,23 @@ namespace RemoteLogNet
         {
             get
             {
-                if (instance == null)
+                lock (instanceLock)
                 {
-                    // Only an empty ApiHash fails. AppName or AppVersion may be empty on their
-                    // own. The cascade just picks the message that names every empty value.
-                    if (string.IsNullOrEmpty(_rlApiHash) && string.IsNullOrEmpty(_rlAppName) && string.IsNullOrEmpty(_rlAppVersion))
-                        throw new RemoteLogNet.Exception.LogException("ApiHash, AppName and AppVersion have not been initialized in order to get an instance of LogWriter");
-                    else if (string.IsNullOrEmpty(_rlApiHash) && string.IsNullOrEmpty(_rlAppName))
-                        throw new RemoteLogNet.Exception.LogException("ApiHash and AppName have not been initialized  in order to get an instance of LogWriter");
-                    else if (string.IsNullOrEmpty(_rlApiHash))
-                        throw new RemoteLogNet.Exception.LogException("ApiHash has not been initialized  in order to get an instance of LogWriter");
+                    if (instance == null)
+                    {
+                        // Only an empty ApiHash fails. AppName or AppVersion may be empty on their
+                        // own. The cascade just picks the message that names every empty value.
+                        if (string.IsNullOrEmpty(_rlApiHash) && string.IsNullOrEmpty(_rlAppName) && string.IsNullOrEmpty(_rlAppVersion))
+                            throw new RemoteLogNet.Exception.LogException("ApiHash, AppName and AppVersion have not been initialized in order to get an instance of LogWriter");
+                        else if (string.IsNullOrEmpty(_rlApiHash) && string.IsNullOrEmpty(_rlAppName))
+                            throw new RemoteLogNet.Exception.LogException("ApiHash and AppName have not been initialized  in order to get an instance of LogWriter");
+                        else if (string.IsNullOrEmpty(_rlApiHash))
+                            throw new RemoteLogNet.Exception.LogException("ApiHash has not been initialized  in order to get an instance of LogWriter");
 
-                    instance = new LogWriter();
-                    logQueue = new Queue<Log>();
-                    _remoteLog = new RemoteLog(_rlApiHash, _rlAppName, _rlAppVersion);                        
+                        instance = new LogWriter();
+                        logQueue = new Queue<Log>();
+                        _remoteLog = new RemoteLog(_rlApiHash, _rlAppName, _rlAppVersion);                        
+                    }
                 }
 
                 // This runs on every Instance access, so each access makes a new initialize round

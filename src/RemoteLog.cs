@@ -14,6 +14,11 @@ namespace RemoteLogNet
         /// level.
         /// </summary>
         private List<int> _logTypes;
+        /// <summary>
+        /// Guards _logTypes, which Instance replaces and refills from any thread while WriteLog
+        /// reads it.
+        /// </summary>
+        private readonly object _logTypesLock = new object();
         private Pool _threadPool = null;
         private string _domain = string.Empty;
         private string _username = string.Empty;
@@ -162,11 +167,14 @@ namespace RemoteLogNet
                 else
                     TrackWebService.Initialize(_apiHash, _appName, _appVersion, trackExternalId);
                 //initialize log types
-                _logTypes = new List<int>();
-                // The list was replaced just above, so repeated calls do not pile up entries. If
-                // fetching the levels throws, the list stays empty and every WriteLog is filtered
-                // out.
-                SetLogTypes(TrackWebService.GetLogTypes());
+                lock (_logTypesLock)
+                {
+                    _logTypes = new List<int>();
+                    // The list was replaced just above, so repeated calls do not pile up entries.
+                    // If fetching the levels throws, the list stays empty and every WriteLog is
+                    // filtered out.
+                    SetLogTypes(TrackWebService.GetLogTypes());
+                }
                 return true;
             }
             catch (System.Exception ex)
@@ -248,8 +256,11 @@ namespace RemoteLogNet
         /// </summary>
         private bool IsLogAllowed(int logType)
         {
-            if (_logTypes != null && _logTypes.Contains(logType))
-                return true;
+            lock (_logTypesLock)
+            {
+                if (_logTypes != null && _logTypes.Contains(logType))
+                    return true;
+            }
 
             return false;
         }

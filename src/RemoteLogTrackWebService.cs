@@ -72,6 +72,7 @@ namespace RemoteLogNet
             ITrack tw = new TrackClient();
             initialize init = new initialize(_wbSvcHash, trackElem, GetReferenceHash());
             initializeResponse o = tw.initialize(init);
+            ((TrackClient)tw).Close();
             _trackSetup = o.@return;
         }
 
@@ -90,6 +91,7 @@ namespace RemoteLogNet
             ITrack tw = new TrackClient();            
             initializeWithUser initUsr = new initializeWithUser(_wbSvcHash, trackElem, _userDomain, GetReferenceHash());
             initializeWithUserResponse o = tw.initializeWithUser(initUsr);
+            ((TrackClient)tw).Close();
             _trackSetup = o.@return;
         }
 
@@ -107,6 +109,7 @@ namespace RemoteLogNet
             ITrack tw = new TrackClient();
             initializeWithApplicant initializeWApp = new initializeWithApplicant(_wbSvcHash, trackElem, _applicantCredentials, GetReferenceHash());
             initializeWithApplicantResponse o = tw.initializeWithApplicant(initializeWApp);
+            ((TrackClient)tw).Close();
             _trackSetup = o.@return;
         }
 
@@ -155,6 +158,7 @@ namespace RemoteLogNet
             storeTrackInformation sti = new storeTrackInformation(_wbSvcHash, ti);
 
             storeTrackInformationResponse o = tw.storeTrackInformation(sti);
+            ((TrackClient)tw).Close();
             basicResult r = o.@return;
         }
 
@@ -187,6 +191,7 @@ namespace RemoteLogNet
             storeTrackInformationForApplicant storeTrackInfoAppl = new storeTrackInformationForApplicant(_wbSvcHash, ti, _applicantCredentials);
 
             storeTrackInformationForApplicantResponse o = tw.storeTrackInformationForApplicant(storeTrackInfoAppl);
+            ((TrackClient)tw).Close();
             basicResult r = o.@return;
         }
 
@@ -219,6 +224,7 @@ namespace RemoteLogNet
             storeTrackInformationForUser storeTrackInfoUser = new storeTrackInformationForUser(_wbSvcHash, ti, _userDomain);
 
             storeTrackInformationForUserResponse o = tw.storeTrackInformationForUser(storeTrackInfoUser);
+            ((TrackClient)tw).Close();
             basicResult r = o.@return;
         }
 
