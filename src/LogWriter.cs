@@ -16,8 +16,8 @@ namespace RemoteLogNet
         /// <summary>
         /// maxLogAge is in seconds. With queueSize 1, every write meets the size test.
         /// </summary>
-        private static int maxLogAge = int.Parse("60");
-        private static int queueSize = int.Parse("1");
+        private static int maxLogAge = 60;
+        private static int queueSize = 1;
         //static variables
         private static LogWriter instance;
         /// <summary>

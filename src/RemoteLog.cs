@@ -34,7 +34,7 @@ namespace RemoteLogNet
         {
             // The pool is released by Uninitialize and never recreated here. After that, QueueTask
             // fails inside WriteThreadLog and the entry is dropped.
-            _threadPool = _threadPool = new Pool(1);
+            _threadPool = new Pool(1);
         }
 
         /// <summary>
