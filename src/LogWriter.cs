@@ -153,13 +153,11 @@ namespace RemoteLogNet
             // The local queue is guarded by the lock, but the remote write happens outside it. The
             // entry is sent at Debug with _rlAppName as the track code, and only if the service
             // allows DEBUG.
-            Log msg = null;
             //synchronize
             lock (logQueue)
             {
-                msg = new Log(message);
                 //enqueue object
-                logQueue.Enqueue(msg);
+                logQueue.Enqueue(new Log(message));
                 //check if its time to do a periodic flush
                 if (logQueue.Count >= queueSize || DoPeriodicFlush())
                 {
@@ -180,13 +178,11 @@ namespace RemoteLogNet
         public void WriteToLog(string message, int logLevel)
         {
             // Same as the one-argument overload, but uses the caller's level.
-            Log msg = null;
             //synchronize
             lock (logQueue)
             {
-                msg = new Log(message);
                 //enqueue object
-                logQueue.Enqueue(msg);
+                logQueue.Enqueue(new Log(message));
                 //check if its time to do a periodic flush
                 if (logQueue.Count >= queueSize || DoPeriodicFlush())
                 {
@@ -208,13 +204,11 @@ namespace RemoteLogNet
         public void WriteToLog(string message, int logLevel, string trackCode)
         {
             // Same as above, but the caller's trackCode replaces _rlAppName.
-            Log msg = null;
             //synchronize
             lock (logQueue)
             {
-                msg = new Log(message);
                 //enqueue object
-                logQueue.Enqueue(msg);
+                logQueue.Enqueue(new Log(message));
                 //check if its time to do a periodic flush
                 if (logQueue.Count >= queueSize || DoPeriodicFlush())
                 {

@@ -177,9 +177,8 @@ namespace RemoteLogNet
                 }
                 return true;
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string s = ex.Message;
                 return false;
             }
         }
@@ -344,16 +343,9 @@ namespace RemoteLogNet
                     TrackWebService.StoreTrackInformation(message, trackLevel, trackCode, trackExternalId);
 
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                // The message is built and then discarded, so service failures are not reported
-                // anywhere.
-                string s = ex.Message;
-
-                if (ex.InnerException != null)
-                {
-                    s = s + ex.InnerException.Message;
-                }
+                // Service failures are not reported anywhere.
             }
         }
     }

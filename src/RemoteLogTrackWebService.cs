@@ -157,9 +157,8 @@ namespace RemoteLogNet
             ITrack tw = new TrackClient();
             storeTrackInformation sti = new storeTrackInformation(_wbSvcHash, ti);
 
-            storeTrackInformationResponse o = tw.storeTrackInformation(sti);
+            tw.storeTrackInformation(sti);
             ((TrackClient)tw).Close();
-            basicResult r = o.@return;
         }
 
         /// <summary>
@@ -190,9 +189,8 @@ namespace RemoteLogNet
             ITrack tw = new TrackClient();
             storeTrackInformationForApplicant storeTrackInfoAppl = new storeTrackInformationForApplicant(_wbSvcHash, ti, _applicantCredentials);
 
-            storeTrackInformationForApplicantResponse o = tw.storeTrackInformationForApplicant(storeTrackInfoAppl);
+            tw.storeTrackInformationForApplicant(storeTrackInfoAppl);
             ((TrackClient)tw).Close();
-            basicResult r = o.@return;
         }
 
 
@@ -223,9 +221,8 @@ namespace RemoteLogNet
             ITrack tw = new TrackClient();
             storeTrackInformationForUser storeTrackInfoUser = new storeTrackInformationForUser(_wbSvcHash, ti, _userDomain);
 
-            storeTrackInformationForUserResponse o = tw.storeTrackInformationForUser(storeTrackInfoUser);
+            tw.storeTrackInformationForUser(storeTrackInfoUser);
             ((TrackClient)tw).Close();
-            basicResult r = o.@return;
         }
 
         /// <summary>
